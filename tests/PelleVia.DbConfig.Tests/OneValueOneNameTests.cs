@@ -10,6 +10,7 @@ namespace PelleVia.DbConfig.Tests
         public static TheoryData<string> Assemblies => new TheoryData<string>
         {
             typeof(HIS_RS.COMMON).Assembly.FullName,
+            typeof(COS_RS.COMMON).Assembly.FullName,
         };
 
         [Theory]
